@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Threading;
 using System.Deployment.Application;
+using NMEA_Functions;
 
 namespace configAIS {
     public partial class form_configAIS : Form {

@@ -150,6 +150,12 @@ namespace configAIS
         }
 
 
+        private string[] ListAvailableSerialPorts()
+        {
+            return SerialPort.GetPortNames();
+        }
+
+
         private void serial_port_DataReceived(object sender, SerialDataReceivedEventArgs e)
         {
             try

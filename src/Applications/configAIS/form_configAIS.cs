@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using System.IO.Ports;
 using System.Globalization;
 using configAIS.Model;
+using NMEA_Functions;
 
 namespace configAIS
 {
