@@ -11,7 +11,8 @@ using Xunit;
 namespace configAIS.Tests
 {
     // Shows a form_configAIS, reaches its private members, pumps its messages and closes the message boxes
-    // it shows (recording their captions and texts).
+    // it shows (recording their captions and texts). A fresh driver starts as the program does: SOLAS mode,
+    // and a simulated AIS unit in its factory state behind the stand-in serial port.
     internal sealed class FormDriver : IDisposable
     {
         private const BindingFlags c_Member = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
@@ -20,8 +21,14 @@ namespace configAIS.Tests
         public readonly List<string> Messages = new List<string>();
         private readonly Timer m_Timer = new Timer { Interval = 50 };
 
-        public FormDriver()
+        public FormDriver(bool fresh = true)
         {
+            if (fresh)
+            {
+                Model.cMainModel.setSystemMode(Model.cMainModel.eMode.E_SOLAS);
+                FieldInfo unit = Get<object>("serial_port").GetType().GetField("m_Unit", BindingFlags.Static | BindingFlags.NonPublic);
+                unit.SetValue(null, Activator.CreateInstance(unit.FieldType, true));
+            }
             m_Timer.Tick += closeMessageBoxes;
             m_Timer.Start();
             Form.Show();
@@ -47,6 +54,15 @@ namespace configAIS.Tests
         {
             Get<TextBox>("txt_InputTestSentence").Text = sentence;
             Click("btn_InputTestSentence_Click");
+        }
+
+        // Connects to the simulated unit's port and waits until the unit's answers have filled the form.
+        public void Connect()
+        {
+            Get<ComboBox>("cmb_SerialPortSelector").Text = "COM1";
+            Click("btn_Connect_Click");
+            PumpUntil(() => Get<TextBox>("txt_SerialData").Text.Contains("$AISPW"));
+            Pump(200);
         }
 
         public bool PumpUntil(Func<bool> done, int milliseconds = 5000)

@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using configAIS.Model;
 using Xunit;
 
 namespace configAIS.Tests
@@ -31,7 +30,6 @@ namespace configAIS.Tests
         [Fact]
         public void VoyageSentenceFillsVoyageFields()
         {
-            cMainModel.setSystemMode(cMainModel.eMode.E_SOLAS);
             using (FormDriver driver = new FormDriver())
             {
                 driver.Feed("$AIVSD,36,5.5,12,HAMBURG^21@@@@@@@@@@@@,123000,15,06,5,");
@@ -52,7 +50,6 @@ namespace configAIS.Tests
         [Fact]
         public void StaticSentenceFillsNameCallSignAndDimensions()
         {
-            cMainModel.setSystemMode(cMainModel.eMode.E_SOLAS);
             using (FormDriver driver = new FormDriver())
             {
                 driver.Feed("$AISSD,DEAB^21@@,NORDIC STAR@@@@@@@@@,100,20,5,10,,AI");
@@ -82,7 +79,6 @@ namespace configAIS.Tests
         [Fact]
         public void DimensionsComputeBowAndPortAndFlagValuesOutOfRange()
         {
-            cMainModel.setSystemMode(cMainModel.eMode.E_SOLAS);
             using (FormDriver driver = new FormDriver())
             {
                 driver.Get<NumericUpDown>("numUpDwn_Length").Value = 50;
