@@ -19,6 +19,7 @@ namespace configAIS.Tests
 
         public readonly form_configAIS Form = new form_configAIS();
         public readonly List<string> Messages = new List<string>();
+        public string SaveAs;  /* typed into the next save file dialog the form shows */
         private readonly Timer m_Timer = new Timer { Interval = 50 };
 
         public FormDriver(bool fresh = true)
@@ -85,6 +86,14 @@ namespace configAIS.Tests
         {
             foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f != Form).ToList())
             {
+                if (SaveAs != null)
+                {
+                    FileDialog dialog = Get<SaveFileDialog>("saveFileDialog1");
+                    ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", c_Member).GetValue(dialog)).Text = SaveAs;
+                    SaveAs = null;
+                    ((Button)typeof(FileDialog).GetField("openSaveButton", c_Member).GetValue(dialog)).PerformClick();
+                    continue;
+                }
                 FieldInfo text = box.GetType().GetField("msgbox_text", c_Member);
                 Messages.Add(box.Text + ": " + (text == null ? "" : text.GetValue(box)));
                 box.Close();
