@@ -50,6 +50,7 @@ namespace System.IO.Ports
         public void Close()
         {
             IsOpen = false;
+            ReadExisting(); /* what was not read is lost with the port */
         }
 
         //! Hand each line of the text to the unit; its replies are read with ReadExisting.
