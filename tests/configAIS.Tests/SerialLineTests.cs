@@ -62,7 +62,7 @@ namespace configAIS.Tests
                 driver.Get<ComboBox>("cmb_ShipTypeDigitOne").SelectedIndex = 7;
                 driver.Click("cmb_ShipTypeDigitOne_SelectedIndexChanged");
                 driver.Get<ComboBox>("cmb_ShipTypeDigitTwo").SelectedIndex = 1;
-                driver.Get<MaskedTextBox>("maskTxt_Destination").Text = "ROTTERDAM";
+                driver.Get<MaskedTextBox>("maskTxt_Destination").Text = "ROTTERDAM \u20AC"; // no one-byte code: sent as '?'
                 foreach (var eta in new[] { Tuple.Create("cmb_ETA_Day", "15"), Tuple.Create("cmb_ETA_Month", "06"), Tuple.Create("cmb_ETA_Hours", "12"), Tuple.Create("cmb_ETA_Minutes", "30") })
                 {
                     ComboBox box = driver.Get<ComboBox>(eta.Item1);
@@ -90,7 +90,7 @@ namespace configAIS.Tests
                 Assert.Equal(6m, driver.Get<NumericUpDown>("numUpDwn_IntGpsDimC").Value);
                 Assert.Equal(7, driver.Get<ComboBox>("cmb_ShipTypeDigitOne").SelectedIndex);
                 Assert.Equal(1, driver.Get<ComboBox>("cmb_ShipTypeDigitTwo").SelectedIndex);
-                Assert.Equal("ROTTERDAM", driver.Get<MaskedTextBox>("maskTxt_Destination").Text);
+                Assert.Equal("ROTTERDAM ?", driver.Get<MaskedTextBox>("maskTxt_Destination").Text);
                 Assert.Equal("15/06 12:30", driver.Get<ComboBox>("cmb_ETA_Day").Text + "/" + driver.Get<ComboBox>("cmb_ETA_Month").Text
                                             + " " + driver.Get<ComboBox>("cmb_ETA_Hours").Text + ":" + driver.Get<ComboBox>("cmb_ETA_Minutes").Text);
                 Assert.Equal(7.5m, driver.Get<NumericUpDown>("numUpDwn_Draught").Value);

@@ -1,4 +1,5 @@
 using System;
+using System.Text;
 
 using NMEA_Functions;
 
@@ -319,10 +320,10 @@ namespace configAIS
                     result = result + text_character;
                 }
                 else
-                // send the invalid character in its unique ascii code
+                // send the invalid character in its unique ascii code ('?' where it has no one-byte code)
                 {
                     result = result + '^';
-                    ascii_value = Convert.ToByte(text_character);
+                    ascii_value = Encoding.GetEncoding("iso-8859-1").GetBytes(new char[] { text_character })[0];
                     result += ascii_value.ToString("X2");
                 }//if(c)
             }//foreach
