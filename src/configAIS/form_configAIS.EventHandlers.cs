@@ -339,7 +339,7 @@ namespace configAIS {
 
             StartProgressBar();
 
-            sentence = comopseSSR();
+            sentence = composeSSR();
             send_sentence_to_serial_port( sentence );
             Thread.Sleep( c_DelayBeforeQueryingUnitsData );
 

@@ -1086,7 +1086,7 @@ namespace configAIS
         /// Compose Sensor Repeat Enable Flags NMEA 818 sentence
         /// </summary>
         /// <returns></returns>
-        private string comopseSSR()
+        private string composeSSR()
         {
             int enable_flags = c_SSR_Defaults;
             string str = "";
