@@ -556,25 +556,25 @@ namespace configAIS
       //Helpers
       void suppressDimensionsNumUpDownLimits()
       {
-         suprressMaxMinLimits( numUpDwn_Length );
-         suprressMaxMinLimits( numUpDwn_Beam );
-         suprressMaxMinLimits( numUpDwn_IntGpsDimA );
-         suprressMaxMinLimits( numUpDwn_IntGpsDimB );
-         suprressMaxMinLimits( numUpDwn_IntGpsDimC );
-         suprressMaxMinLimits( numUpDwn_IntGpsDimD );
-         suprressMaxMinLimits( numUpDwn_ExtGpsDimA );
-         suprressMaxMinLimits( numUpDwn_ExtGpsDimB );
-         suprressMaxMinLimits( numUpDwn_ExtGpsDimC );
-         suprressMaxMinLimits( numUpDwn_ExtGpsDimD );
-         suprressMaxMinLimits( numUpDwn_ConvoyExtA );
-         suprressMaxMinLimits( numUpDwn_ConvoyExtB );
-         suprressMaxMinLimits( numUpDwn_ConvoyExtC );
-         suprressMaxMinLimits( numUpDwn_ConvoyExtD );
-         suprressMaxMinLimits( numUpDwn_ShipPlusConvoyLength );
-         suprressMaxMinLimits( numUpDwn_ShipPlusConvoyBeam );
+         suppressMaxMinLimits( numUpDwn_Length );
+         suppressMaxMinLimits( numUpDwn_Beam );
+         suppressMaxMinLimits( numUpDwn_IntGpsDimA );
+         suppressMaxMinLimits( numUpDwn_IntGpsDimB );
+         suppressMaxMinLimits( numUpDwn_IntGpsDimC );
+         suppressMaxMinLimits( numUpDwn_IntGpsDimD );
+         suppressMaxMinLimits( numUpDwn_ExtGpsDimA );
+         suppressMaxMinLimits( numUpDwn_ExtGpsDimB );
+         suppressMaxMinLimits( numUpDwn_ExtGpsDimC );
+         suppressMaxMinLimits( numUpDwn_ExtGpsDimD );
+         suppressMaxMinLimits( numUpDwn_ConvoyExtA );
+         suppressMaxMinLimits( numUpDwn_ConvoyExtB );
+         suppressMaxMinLimits( numUpDwn_ConvoyExtC );
+         suppressMaxMinLimits( numUpDwn_ConvoyExtD );
+         suppressMaxMinLimits( numUpDwn_ShipPlusConvoyLength );
+         suppressMaxMinLimits( numUpDwn_ShipPlusConvoyBeam );
       }
       
-      void suprressMaxMinLimits( NumericUpDown control )
+      void suppressMaxMinLimits( NumericUpDown control )
       {
          control.Maximum = new decimal( 10000 );
          control.Minimum = new decimal( -10000 );
