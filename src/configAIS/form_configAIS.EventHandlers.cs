@@ -125,7 +125,7 @@ namespace configAIS {
         /*======================= SOLAS / Inland Ship Type Combo boxes =================================*/
 
 
-        private void setupShipTypeComboBoxs() {
+        private void setupShipTypeComboBoxes() {
 
             cmb_ShipTypeDigitOne.Items.Clear();
             cmb_ShipTypeDigitOne.Items.AddRange( digit_one_items );

@@ -123,7 +123,7 @@ namespace configAIS
             txt_InputTestSentence.Visible = false;     //Only visible for debugging
             displayAvailableSerialPorts();             //Fill combobox with list of avaialble COM ports
             cmb_NavStatus.SelectedIndex = 0;           //Set Navigation status combobox to "default" entry
-            setupShipTypeComboBoxs();                  //Fill the ship type combobox
+            setupShipTypeComboBoxes();                  //Fill the ship type combobox
             setupERI_ShipTypeComboBox();               //Fill ERI combo box
             maskTxt_Password.Text = c_DefaultPassword; //Fill Configure AIS Unit Password mask text box
         }
