@@ -222,7 +222,7 @@ namespace configAIS {
                     break;
 
                 case 5: {
-                        setupShipTypeComboFirstDigit5_Vessel();
+                        setupShipTypeComboFirstDigit5_SpecialCraft();
                 }
                     break;
             }
@@ -260,7 +260,7 @@ namespace configAIS {
             cmb_ShipTypeDigitTwo.Items.AddRange( shipType_digit_two_items );
         }
 
-        private void setupShipTypeComboFirstDigit5_Vessel() {
+        private void setupShipTypeComboFirstDigit5_SpecialCraft() {
             String[] shipType_digit_two_items = new String[] { c_ShipType_PilotVessel,
                                                             c_ShipType_SearchAndRescueVessels, 
                                                             c_ShipType_Tugs, 
