@@ -406,7 +406,7 @@ namespace configAIS
             this.cmb_ShipTypeDigitOne.Name = "cmb_ShipTypeDigitOne";
             this.cmb_ShipTypeDigitOne.Size = new System.Drawing.Size(405, 21);
             this.cmb_ShipTypeDigitOne.TabIndex = 8;
-            this.cmb_ShipTypeDigitOne.SelectionChangeCommitted += new System.EventHandler(this.cmb_ShipTypeDigitOne_SelectedIndexChanged);
+            this.cmb_ShipTypeDigitOne.SelectionChangeCommitted += new System.EventHandler(this.cmb_ShipTypeDigitOne_SelectionChangeCommitted);
             // 
             // cmb_ETA_Hours
             // 

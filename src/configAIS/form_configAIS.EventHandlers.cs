@@ -137,7 +137,7 @@ namespace configAIS {
             updateShipTypeComboBoxes();
         }
 
-        private void cmb_ShipTypeDigitOne_SelectedIndexChanged( object sender, EventArgs e ) {
+        private void cmb_ShipTypeDigitOne_SelectionChangeCommitted( object sender, EventArgs e ) {
 
             try {
                 updateShipTypeComboBoxes();

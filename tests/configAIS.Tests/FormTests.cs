@@ -106,11 +106,11 @@ namespace configAIS.Tests
                 ComboBox digitTwo = driver.Get<ComboBox>("cmb_ShipTypeDigitTwo");
 
                 digitOne.SelectedIndex = 3;
-                driver.Click("cmb_ShipTypeDigitOne_SelectedIndexChanged");
+                driver.Click("cmb_ShipTypeDigitOne_SelectionChangeCommitted");
                 Assert.Equal(new[] { "Fishing", "Towing" }, digitTwo.Items.Cast<string>().Take(2));
 
                 digitOne.SelectedIndex = 5;
-                driver.Click("cmb_ShipTypeDigitOne_SelectedIndexChanged");
+                driver.Click("cmb_ShipTypeDigitOne_SelectionChangeCommitted");
                 Assert.Equal("Pilot vessel", digitTwo.Items[0]);
                 Assert.Equal(5, digitOne.SelectedIndex);
             }

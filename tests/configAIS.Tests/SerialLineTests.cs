@@ -60,7 +60,7 @@ namespace configAIS.Tests
                 driver.Get<NumericUpDown>("numUpDwn_IntGpsDimB").Value = 30;
                 driver.Get<NumericUpDown>("numUpDwn_IntGpsDimC").Value = 6;
                 driver.Get<ComboBox>("cmb_ShipTypeDigitOne").SelectedIndex = 7;
-                driver.Click("cmb_ShipTypeDigitOne_SelectedIndexChanged");
+                driver.Click("cmb_ShipTypeDigitOne_SelectionChangeCommitted");
                 driver.Get<ComboBox>("cmb_ShipTypeDigitTwo").SelectedIndex = 1;
                 driver.Get<MaskedTextBox>("maskTxt_Destination").Text = "ROTTERDAM \u20AC"; // no one-byte code: sent as '?'
                 foreach (var eta in new[] { Tuple.Create("cmb_ETA_Day", "15"), Tuple.Create("cmb_ETA_Month", "06"), Tuple.Create("cmb_ETA_Hours", "12"), Tuple.Create("cmb_ETA_Minutes", "30") })
