@@ -455,7 +455,7 @@ namespace configAIS
 
                 if ((c_NMEA_PROPRIETARY_FIRST_CHAR == SentenceID[0]) && (c_ProprietaryCommandLength == SentenceID.Length))
                 {
-                    ProcessP(NMEATokens);
+                    ProcessProprietary(NMEATokens);
                 }
 
                 if (c_NMEA_CMD_PIWWSSD == SentenceID)

@@ -118,7 +118,7 @@ namespace configAIS
          }
       }
       
-      void ProcessP( string[] split_nmea_sentence )
+      void ProcessProprietary( string[] split_nmea_sentence )
       {
          try
          {
