@@ -157,8 +157,8 @@ namespace configAIS
         private const string c_ShipType_MedicalTransportsAsDefinedInThe1949GenevaConventionsAndAdditionalPrototcals = "Medical transports";
         private const string c_ShipType_ShipsAccordingToRR_ResolutionNo18Mob83 = "Ships according to RR Resolution No. 18 (Mob-83)";
 
-        private const string lbl_CallSignText_CallSign = "Call Sign";
-        private const string lbl_CallSignText_ATIS_Code = "ATIS Code";
+        private const string c_CallSignLabelText_CallSign = "Call Sign";
+        private const string c_CallSignLabelText_ATIS_Code = "ATIS Code";
         private const string c_InUse = "In Use";
         private const string c_Com_Port = "Com Port";
         private const string c_MsgBox_ComPort_MessageNotSent = "Message not sent, serial port not open";

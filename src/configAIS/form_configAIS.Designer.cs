@@ -725,7 +725,7 @@ namespace configAIS
             this.lbl_CallSign.Name = "lbl_CallSign";
             this.lbl_CallSign.Size = new System.Drawing.Size(61, 16);
             this.lbl_CallSign.TabIndex = 3;
-            this.lbl_CallSign.Text = lbl_CallSignText_CallSign;
+            this.lbl_CallSign.Text = c_CallSignLabelText_CallSign;
             // 
             // lbl_Name
             // 

@@ -90,7 +90,7 @@ namespace configAIS {
             cmb_BlueSignSwitch.Enabled          = false;
             cmb_ShipTypeDigitOne.Enabled        = true;
             cmb_ShipTypeDigitTwo.Enabled        = true;
-            lbl_CallSign.Text                   = lbl_CallSignText_CallSign;
+            lbl_CallSign.Text                   = c_CallSignLabelText_CallSign;
             switchDimensionsTabToSolasSettings();
             grp_SOLAS_InlandWaterwaysMode.Text  = "Mode: SOLAS";
             btn_UpdateMode.Text                 = "Switch to Inland mode";
@@ -115,7 +115,7 @@ namespace configAIS {
             cmb_BlueSignSwitch.Enabled          = true;
             cmb_ShipTypeDigitOne.Enabled        = false;
             cmb_ShipTypeDigitTwo.Enabled        = false;
-            lbl_CallSign.Text                   = lbl_CallSignText_ATIS_Code; 
+            lbl_CallSign.Text                   = c_CallSignLabelText_ATIS_Code; 
             switchDimensionsTabToInlandSettings();
             grp_SOLAS_InlandWaterwaysMode.Text  = "Mode: Inland Waterways";
             btn_UpdateMode.Text                 = "Switch to SOLAS mode";
