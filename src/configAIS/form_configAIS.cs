@@ -484,7 +484,7 @@ namespace configAIS
 
                         str = NMEA_Compose.composeInlandModeStatus(configAIS.Model.cMainModel.getSystemMode() ==
                                                                     configAIS.Model.cMainModel.eMode.E_INLAND,
-                                                                    blue_sign_switch_checkbox_status);
+                                                                    blue_sign_switch_status);
                         send_sentence_to_serial_port(str);
                     }
                 }
@@ -512,7 +512,7 @@ namespace configAIS
             this.StartProgressBar();
             string str = NMEA_Compose.composeInlandModeStatus(configAIS.Model.cMainModel.getSystemMode() ==
                                                             configAIS.Model.cMainModel.eMode.E_INLAND,
-                                                            blue_sign_switch_checkbox_status);
+                                                            blue_sign_switch_status);
             send_sentence_to_serial_port(str);
             Thread.Sleep(c_DelayBeforeQueryingUnitsData);
             QueryAIS_SOLAS_DataFromUnit();
@@ -520,7 +520,7 @@ namespace configAIS
             this.EndProgressBar();
         }
 
-        public int blue_sign_switch_checkbox_status
+        public int blue_sign_switch_status
         {
             get
             {
