@@ -812,7 +812,7 @@ namespace configAIS
          
          valintext = validateInternalExternalDimensions();
          vallength = validate( numUpDwn_Length, new decimal( 0 ), new decimal( 800 ) );
-         valbeam = validate( numUpDwn_Beam, new decimal( 0 ), new decimal( c_SerialDataSendDelay ) );
+         valbeam = validate( numUpDwn_Beam, new decimal( 0 ), new decimal( 100 ) );
          
          valconextA = validate( numUpDwn_ConvoyExtA, new decimal( 0 ), new decimal( 800 ) );
          valconextB = validate( numUpDwn_ConvoyExtB, new decimal( 0 ), new decimal( 800 ) );
@@ -820,7 +820,7 @@ namespace configAIS
          valconextD = validate( numUpDwn_ConvoyExtD, new decimal( 0 ), new decimal( 800 ) );
          
          valconlength = validate( numUpDwn_ShipPlusConvoyLength, new decimal( 0 ), new decimal( 800 ) );
-         valconbeam = validate( numUpDwn_ShipPlusConvoyBeam, new decimal( 0 ), new decimal( c_SerialDataSendDelay ) );
+         valconbeam = validate( numUpDwn_ShipPlusConvoyBeam, new decimal( 0 ), new decimal( 100 ) );
          
          valid =  valintext && vallength && valbeam && valconextA && valconextB
                && valconextC && valconextD && valconlength && valconbeam;
