@@ -183,7 +183,7 @@ namespace configAIS
       //ALS sentence checkbox control
       void setUpALS_Checkbox( uint ALS_value )
       {
-         if( 0x4 == (ALS_value & 0x4u) )
+         if( c_ALS_BitMask_InvalidCOG == (ALS_value & c_ALS_BitMask_InvalidCOG) )
             chk_ALS_NoValidCOG_Info.Checked = true;
          else
             chk_ALS_NoValidCOG_Info.Checked = false;

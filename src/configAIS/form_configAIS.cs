@@ -1018,32 +1018,32 @@ namespace configAIS
 
             if (!chk_ALS_NoValidCOG_Info.Checked)
             {
-                defaults &= ~(uint)(0x4); // no valid COG info
+                defaults &= ~c_ALS_BitMask_InvalidCOG; // no valid COG info
             }
 
             if (!chk_HeadingLostInvalid.Checked)
             {
-                defaults &= ~(uint)(0x40); // HDT heading lost / invalid
+                defaults &= ~c_ALS_BitMask_HeadingLost; // HDT heading lost / invalid
             }
 
             if (!chk_ALS_NoSensorPositionInUse.Checked)
             {
-                defaults &= ~(uint)(0x100); // no sensor position in use
+                defaults &= ~c_ALS_BitMask_NoSensorPos; // no sensor position in use
             }
 
             if (!chk_ALS_NoValidROT_Info.Checked)
             {
-                defaults &= ~(uint)(0x400); // no valid ROT info
+                defaults &= ~c_ALS_BitMask_InvalidROT; // no valid ROT info
             }
 
             if(!chk_ALS_NoValidSOG_Info.Checked)
             {
-                defaults &= ~(uint)(0x800); // no valid SOG info
+                defaults &= ~c_ALS_BitMask_InvalidSOG; // no valid SOG info
             }
 
             if (!chk_ALS_ExternalEPFSLost.Checked)
             {
-                defaults &= ~(uint)(0x10); // external EPFS lost
+                defaults &= ~c_ALS_BitMask_ExternalEPFS; // external EPFS lost
             }
 
             str = String.Format("{0:X}", defaults);
