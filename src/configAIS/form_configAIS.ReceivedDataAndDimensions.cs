@@ -217,28 +217,27 @@ namespace configAIS
       //SSR sentence checkbox control
       void setUpSSR_Checkbox( int SSR_value )
       {
-         //special case using hexadecimal masks
-         if( 0x01 == (SSR_value & 0x01) )
+         if( c_SSR_BitMask_VTG == (SSR_value & c_SSR_BitMask_VTG) )
             chk_SensorRepeat_VTG.Checked = true;
          else
             chk_SensorRepeat_VTG.Checked = false;
          
-         if( 0x02 == (SSR_value & 0x02) )
+         if( c_SSR_BitMask_GLL == (SSR_value & c_SSR_BitMask_GLL) )
             chk_SensorRepeat_GLL.Checked = true;
          else
             chk_SensorRepeat_GLL.Checked = false;
 
-         if( 0x04 == (SSR_value & 0x04) )
+         if( c_SSR_BitMask_GNS == (SSR_value & c_SSR_BitMask_GNS) )
             chk_SensorRepeat_GNS.Checked = true;
          else
             chk_SensorRepeat_GNS.Checked = false;
 
-         if( 0x08 == (SSR_value & 0x08) )
+         if( c_SSR_BitMask_RMC == (SSR_value & c_SSR_BitMask_RMC) )
             chk_SensorRepeat_RMC.Checked = true;
          else
             chk_SensorRepeat_RMC.Checked = false;
 
-         if( 0x10 == (SSR_value & 0x10) )
+         if( c_SSR_BitMask_GGA == (SSR_value & c_SSR_BitMask_GGA) )
             chk_SensorRepeat_GGA.Checked = true;
          else
             chk_SensorRepeat_GGA.Checked = false;

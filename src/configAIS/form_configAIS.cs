@@ -1093,27 +1093,27 @@ namespace configAIS
 
             if (chk_SensorRepeat_VTG.Checked)
             {
-                enable_flags |= 0x1; // VTG
+                enable_flags |= c_SSR_BitMask_VTG;
             }
 
             if (chk_SensorRepeat_GLL.Checked)
             {
-                enable_flags |= 0x2; // GLL
+                enable_flags |= c_SSR_BitMask_GLL;
             }
 
             if (chk_SensorRepeat_GNS.Checked)
             {
-                enable_flags |= 0x4; // GNS
+                enable_flags |= c_SSR_BitMask_GNS;
             }
 
             if (chk_SensorRepeat_RMC.Checked)
             {
-                enable_flags |= 0x8; // RMC
+                enable_flags |= c_SSR_BitMask_RMC;
             }
 
             if (chk_SensorRepeat_GGA.Checked)
             {
-                enable_flags |= 0x10; // GGA
+                enable_flags |= c_SSR_BitMask_GGA;
             }
 
             if (chk_SensorRepeat_GBS.Checked)
