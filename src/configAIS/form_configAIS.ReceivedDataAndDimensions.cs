@@ -14,27 +14,27 @@ namespace configAIS
       {
          try
          {
-            if( "" != split_nmea_sentence[2] ) // Blue cone and light
+            if( "" != split_nmea_sentence[PIWWIVD_FIELD_HAZARDOUS_CARGO] ) // Blue cone and light
             {
-               int new_index = Convert.ToInt16( split_nmea_sentence[2] );
+               int new_index = Convert.ToInt16( split_nmea_sentence[PIWWIVD_FIELD_HAZARDOUS_CARGO] );
                if( new_index < cmb_BlueCones.Items.Count )
                {
                   cmb_BlueCones.SelectedIndex = new_index;
                }
             }
             
-            if( "" != split_nmea_sentence[3] ) // Load status
+            if( "" != split_nmea_sentence[PIWWIVD_FIELD_LOADED_UNLOADED] ) // Load status
             {
-               int new_index = Convert.ToInt16( split_nmea_sentence[3] );
+               int new_index = Convert.ToInt16( split_nmea_sentence[PIWWIVD_FIELD_LOADED_UNLOADED] );
                if( new_index < cmb_LoadStatus.Items.Count )
                {
                   cmb_LoadStatus.SelectedIndex = new_index;
                }
             }
             
-            if( "" != split_nmea_sentence[4] ) // Static draught
+            if( "" != split_nmea_sentence[PIWWIVD_FIELD_STATIC_DRAUGHT] ) // Static draught
             {
-               decimal new_value = Convert.ToDecimal( split_nmea_sentence[4], CultureInfo.InvariantCulture );
+               decimal new_value = Convert.ToDecimal( split_nmea_sentence[PIWWIVD_FIELD_STATIC_DRAUGHT], CultureInfo.InvariantCulture );
                if( new_value <= numUpDwn_StaticDraught.Maximum )
                {
                   numUpDwn_StaticDraught.Value = new_value;
@@ -42,9 +42,9 @@ namespace configAIS
                }
             }
             
-            if( "" != split_nmea_sentence[5] ) // Air draught
+            if( "" != split_nmea_sentence[PIWWIVD_FIELD_AIR_DRAUGHT] ) // Air draught
             {
-               decimal new_value = Convert.ToDecimal( split_nmea_sentence[5], CultureInfo.InvariantCulture );
+               decimal new_value = Convert.ToDecimal( split_nmea_sentence[PIWWIVD_FIELD_AIR_DRAUGHT], CultureInfo.InvariantCulture );
                if( new_value <= numUpDwn_AirDraught.Maximum )
                {
                   numUpDwn_AirDraught.Value = new_value;
@@ -52,9 +52,9 @@ namespace configAIS
                }
             }
             
-            if( "" != split_nmea_sentence[6] ) //Assisting tug boats
+            if( "" != split_nmea_sentence[PIWWIVD_FIELD_TUGBOATS] ) //Assisting tug boats
             {
-               int new_value = Convert.ToInt16( split_nmea_sentence[6] );
+               int new_value = Convert.ToInt16( split_nmea_sentence[PIWWIVD_FIELD_TUGBOATS] );
                if( new_value <= numUpDwn_AssistingTugBoats.Maximum )
                {
                   numUpDwn_AssistingTugBoats.Value = new_value;
@@ -62,9 +62,9 @@ namespace configAIS
                }
             }
             
-            if( "" != split_nmea_sentence[7] ) //Crew
+            if( "" != split_nmea_sentence[PIWWIVD_FIELD_CREW] ) //Crew
             {
-               int new_value = Convert.ToInt16( split_nmea_sentence[7] );
+               int new_value = Convert.ToInt16( split_nmea_sentence[PIWWIVD_FIELD_CREW] );
                if( new_value <= numUpDwn_Crew.Maximum )
                {
                   numUpDwn_Crew.Value = new_value;
@@ -72,9 +72,9 @@ namespace configAIS
                }
             }
             
-            if( "" != split_nmea_sentence[8] ) //Passengers
+            if( "" != split_nmea_sentence[PIWWIVD_FIELD_PASSENGERS] ) //Passengers
             {
-               int new_value = Convert.ToInt16( split_nmea_sentence[8] );
+               int new_value = Convert.ToInt16( split_nmea_sentence[PIWWIVD_FIELD_PASSENGERS] );
                if( new_value <= numUpDwn_Passengers.Maximum )
                {
                   numUpDwn_Passengers.Value = new_value;
@@ -82,9 +82,9 @@ namespace configAIS
                }
             }
             
-            if( "" != split_nmea_sentence[9] ) //Shipboard personel
+            if( "" != split_nmea_sentence[PIWWIVD_FIELD_SHIP_PERSONNEL] ) //Shipboard personel
             {
-               int new_value = Convert.ToInt16( split_nmea_sentence[9] );
+               int new_value = Convert.ToInt16( split_nmea_sentence[PIWWIVD_FIELD_SHIP_PERSONNEL] );
                if( new_value <= numUpDwn_ShipboardPersonnel.Maximum )
                {
                   numUpDwn_ShipboardPersonnel.Value = new_value;
@@ -92,14 +92,14 @@ namespace configAIS
                }
             }
             
-            if( "" != split_nmea_sentence[10] ) //Convoy extension to front
+            if( "" != split_nmea_sentence[PIWWIVD_FIELD_CONVOY_EXT_TO_BOW] ) //Convoy extension to front
             {
-               numUpDwn_ConvoyExtA.Value = Convert.ToDecimal( split_nmea_sentence[10], CultureInfo.InvariantCulture );
+               numUpDwn_ConvoyExtA.Value = Convert.ToDecimal( split_nmea_sentence[PIWWIVD_FIELD_CONVOY_EXT_TO_BOW], CultureInfo.InvariantCulture );
             }
             
-            if( "" != split_nmea_sentence[11] ) //Convoy extension to rear
+            if( "" != split_nmea_sentence[PIWWIVD_FIELD_CONVOY_EXT_TO_STERN] ) //Convoy extension to rear
             {
-               numUpDwn_ConvoyExtB.Value = Convert.ToDecimal( split_nmea_sentence[11], CultureInfo.InvariantCulture );
+               numUpDwn_ConvoyExtB.Value = Convert.ToDecimal( split_nmea_sentence[PIWWIVD_FIELD_CONVOY_EXT_TO_STERN], CultureInfo.InvariantCulture );
             }
             
             if( "" != split_nmea_sentence[PIWWIVD_FIELD_CONVOY_EXT_TO_PORT_SIDE] ) //Convoy extension to port side
