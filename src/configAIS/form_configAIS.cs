@@ -715,14 +715,14 @@ namespace configAIS
 
             //append Ship's ATIS code / Call Sign (padded with @ characters to 7 chars)
             String atis_callSign = NMEA_Compose.composeNMEAtxt(this.maskTxt_CallSign_ATISCode.Text);
-            fillEndOfStringWithAtCharacters(ref atis_callSign, 7);
+            fillEndOfStringWithAtCharacters(ref atis_callSign, c_CallSignMaxLength);
             ssd += atis_callSign;
             ssd += ',';
 
 
             // Append Ship's Name (padded with @ characters)
             String ship_name = NMEA_Compose.composeNMEAtxt(this.maskTxt_Name.Text);
-            fillEndOfStringWithAtCharacters(ref ship_name, 20);//Ship name is padded to 20 chars
+            fillEndOfStringWithAtCharacters(ref ship_name, c_ShipNameMaxLength);//Ship name is padded to 20 chars
             ssd += ship_name;
             ssd += ',';
 
@@ -822,7 +822,7 @@ namespace configAIS
 
             // Destination
             String destination = NMEA_Compose.composeNMEAtxt(this.maskTxt_Destination.Text);
-            fillEndOfStringWithAtCharacters(ref destination, 20);
+            fillEndOfStringWithAtCharacters(ref destination, c_DestinationMaxLength);
             vsd += destination;
             vsd += ',';
 
