@@ -776,7 +776,7 @@ namespace configAIS
                 ssd += "GP";
             }
 
-            return NMEA_Compose.composeNMEAMsg('$', "AISSD", ssd, NMEA_Compose.eNMEA_Password.E_SEND_PASSWORD);
+            return NMEA_Compose.composeNMEAMsg('$', NMEA_Compose.c_MSG_SSD, ssd, NMEA_Compose.eNMEA_Password.E_SEND_PASSWORD);
         }
 
 
@@ -849,7 +849,7 @@ namespace configAIS
             vsd += (nav_status_position).ToString();
             vsd += ',';
 
-            return NMEA_Compose.composeNMEAMsg('$', "AIVSD", vsd, NMEA_Compose.eNMEA_Password.E_SEND_PASSWORD);
+            return NMEA_Compose.composeNMEAMsg('$', NMEA_Compose.c_MSG_VSD, vsd, NMEA_Compose.eNMEA_Password.E_SEND_PASSWORD);
         }
 
 
@@ -1048,7 +1048,7 @@ namespace configAIS
 
             str = String.Format("{0:X}", defaults);
 
-            return NMEA_Compose.composeNMEAMsg('$', "PSRT,ALS,,", str, NMEA_Compose.eNMEA_Password.E_SEND_PASSWORD);
+            return NMEA_Compose.composeNMEAMsg('$', NMEA_Compose.c_PROP_SET_ALS, str, NMEA_Compose.eNMEA_Password.E_SEND_PASSWORD);
         }
 
 
@@ -1064,7 +1064,7 @@ namespace configAIS
 
             str = String.Format("{0:X}", ALS_DEFAULTS);
 
-            return NMEA_Compose.composeNMEAMsg('$', "PSRT,ALS,,", str, NMEA_Compose.eNMEA_Password.E_SEND_PASSWORD);
+            return NMEA_Compose.composeNMEAMsg('$', NMEA_Compose.c_PROP_SET_ALS, str, NMEA_Compose.eNMEA_Password.E_SEND_PASSWORD);
         }
 
 
@@ -1079,7 +1079,7 @@ namespace configAIS
             str = String.Format("{0:X}", c_SSR_Defaults);
             str = str.PadLeft(8, '0'); //pad the start of the string with non-significant zeros
 
-            return NMEA_Compose.composeNMEAMsg('$', "PSRT,SSR,,", str, NMEA_Compose.eNMEA_Password.E_SEND_PASSWORD);
+            return NMEA_Compose.composeNMEAMsg('$', NMEA_Compose.c_PROP_SET_SSR, str, NMEA_Compose.eNMEA_Password.E_SEND_PASSWORD);
         }
 
         /// <summary>
@@ -1179,7 +1179,7 @@ namespace configAIS
             str = String.Format("{0:X}", enable_flags);
             str = str.PadLeft(8, '0'); //pad the start of the string with non-significant zeros
 
-            return NMEA_Compose.composeNMEAMsg('$', "PSRT,SSR,,", str, NMEA_Compose.eNMEA_Password.E_SEND_PASSWORD);
+            return NMEA_Compose.composeNMEAMsg('$', NMEA_Compose.c_PROP_SET_SSR, str, NMEA_Compose.eNMEA_Password.E_SEND_PASSWORD);
         }
 
 
