@@ -314,7 +314,7 @@ namespace configAIS
             foreach (char c in nmea_string)
             {
                 // send allowed characters only
-                text_character = (char)c;
+                text_character = c;
                 if (IsTextValid(text_character) == true)
                 {
                     result = result + text_character;

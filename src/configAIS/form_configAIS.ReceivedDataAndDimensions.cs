@@ -453,7 +453,7 @@ namespace configAIS
             
             if( "" != split_nmea_sentence[ 3 ])
             {
-               numUpDn_NumberOnBoard.Value = (decimal)Convert.ToInt16( NMEA_Parse.parseNMEAtxt( split_nmea_sentence[ 3 ] ) );
+               numUpDn_NumberOnBoard.Value = Convert.ToInt16( NMEA_Parse.parseNMEAtxt( split_nmea_sentence[ 3 ] ) );
             }
             
             if( "" != split_nmea_sentence[ 4 ])

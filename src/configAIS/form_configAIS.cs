@@ -845,7 +845,7 @@ namespace configAIS
 
             // Navigtional Status
             //Convert the combo box index cmb_NavStatus.SelectedIndex to a NavStatus value that the AIS unit interprets
-            int nav_status_position = convertIndexPosToNavStatusValue((int)cmb_NavStatus.SelectedIndex);
+            int nav_status_position = convertIndexPosToNavStatusValue(cmb_NavStatus.SelectedIndex);
             vsd += (nav_status_position).ToString();
             vsd += ',';
 
