@@ -178,7 +178,6 @@ namespace configAIS
                 // user is not authorized - don't send password
                 case eNMEA_Password.E_DO_NOT_SEND_PASSWORD:
                 default:
-                    nmea_msg = nmea_msg ?? "";
                     break;
             }
 
@@ -272,8 +271,7 @@ namespace configAIS
 
         public static void formatAndSetPassword(string entered_password)
         {
-            string formatted_password = "";
-            formatted_password = entered_password;
+            string formatted_password = entered_password;
 
             int password_length = entered_password.Length;
 

@@ -40,10 +40,7 @@ namespace configAIS {
 
         private void convertTextToUpperCase( MaskedTextBox masked_text_box ) {
 
-            String s = "";
-
-            s = masked_text_box.Text.ToUpper();
-            masked_text_box.Text = s;
+            masked_text_box.Text = masked_text_box.Text.ToUpper();
         }
 
         private void maskTxt_Password_TextChanged( object sender, EventArgs e ) {

@@ -621,20 +621,14 @@ namespace configAIS
       
       void dimensionsNumUpDownInlandConfig( NumericUpDown control )
       {
-         decimal inc = new decimal( 0.1 );
-         int decPlac = 1;
-         
-         control.Increment = inc;
-         control.DecimalPlaces = decPlac;
+         control.Increment = new decimal( 0.1 );
+         control.DecimalPlaces = 1;
       }
       
       void dimensionsNumUpDownSolasConfig( NumericUpDown control )
       {
-         decimal inc = new decimal( 1 );
-         int decPlac = 0;
-         
-         control.Increment = inc;
-         control.DecimalPlaces = decPlac;
+         control.Increment = new decimal( 1 );
+         control.DecimalPlaces = 0;
       }
       
       void numUpDwn_Length_ValueChanged( object sender, EventArgs e )
@@ -776,9 +770,7 @@ namespace configAIS
       
       bool areDimensionsValid()
       {
-         bool valid = false;
-         valid = (cMainModel.eMode.E_SOLAS == cMainModel.getSystemMode()) ? validateSolasDimensions() : validateInlandDimensions();
-         return valid;
+         return (cMainModel.eMode.E_SOLAS == cMainModel.getSystemMode()) ? validateSolasDimensions() : validateInlandDimensions();
       }
       
       bool validateSolasDimensions()

@@ -542,9 +542,6 @@ namespace configAIS
             get
             {
                 //http://msdn.microsoft.com/en-us/library/39x65hw0.aspx
-                System.Reflection.Assembly thisExe;
-                thisExe = System.Reflection.Assembly.GetExecutingAssembly();
-
                 string version_id = string.Empty;
                 if (ApplicationDeployment.IsNetworkDeployed)
                 {
