@@ -39,7 +39,7 @@ namespace configAIS
 
         private const string c_InlandIMO_NumberDefault = "000000000";
 
-        private const uint ALS_DEFAULTS = 4294901759u;
+        private const uint ALS_DEFAULTS = 0xFFFEFFFFu;
         private const uint c_ALS_BitMask_RxA_Error = 1u;
         private const uint c_ALS_BitMask_RxB_Error = 2u;
         private const uint c_ALS_BitMask_InvalidCOG = 4u;
@@ -89,7 +89,7 @@ namespace configAIS
         private const int c_SSR_BitMask_SSD = 16777216;
         private const int c_SSR_BitMask_VSD = 33554432;
         private const int c_SSR_BitMask_GFA = 67108864;
-        private const int c_SSR_Defaults = 50336000;
+        private const int c_SSR_Defaults = 0x03001100;
 
         private const int PIWWSSD_FIELD_ENI = 1;
         private const int PIWWSSD_FIELD_TYPE_OF_SHIP = 2;
