@@ -22,6 +22,7 @@ namespace configAIS
         ePasswordStatus m_PasswordStatus = ePasswordStatus.E_PASSWORD_NEEDS_VALIDATION;
 
         string m_ReceivedSerialData = "";
+        private readonly object m_ReceivedSerialDataLock = new object();
 
         private eLogFileState m_LogFileStatus = eLogFileState.E_LOGGING_NOT_IN_PROGRESS;
 
@@ -165,7 +166,10 @@ namespace configAIS
                     // This may get called multiple times as more Rx sentences may arrive in between, so as not to
                     // loose any data, copy the existing data into a local string with a += before passinfg onto
                     // another procedure.
-                    m_ReceivedSerialData += serial_port.ReadExisting();//Serial port is running in another thread therefore to eElimnate cross threading force Invoke
+                    lock (m_ReceivedSerialDataLock)
+                    {
+                        m_ReceivedSerialData += serial_port.ReadExisting();//Serial port is running in another thread therefore to eElimnate cross threading force Invoke
+                    }
                     this.Invoke(new EventHandler(handle_RX_serial_data));
                 }
             }
@@ -180,8 +184,12 @@ namespace configAIS
         // thread to update any controls or write to file.
         private void handle_RX_serial_data(object sender, EventArgs e)
         {
-            String str_recived = m_ReceivedSerialData;
-            m_ReceivedSerialData = "";
+            String str_recived;
+            lock (m_ReceivedSerialDataLock)
+            {
+                str_recived = m_ReceivedSerialData;
+                m_ReceivedSerialData = "";
+            }
             txt_SerialData.AppendText(str_recived);
 
             // If logging is in progress, then copy all incomming serial port data to the log file
