@@ -170,6 +170,7 @@ namespace configAIS
         private const string c_MsgBox_ConfigAIS_Unit_DataSent = "Data sent to AIS unit";
         private const string c_MsgBox_ConfigAIS_Unit_InlandDataSentAndReadback = "Inland data sent to AIS unit and read back";
         private const string c_MsgBox_ConfigAIS_Unit_InlandDataSent = "Inland data sent to AIS unit";
+        private const string c_MsgBox_ConfigAIS_Unit_DataNotSent = "Configuration data not sent - ";
         private const string MSG_BOX_CONFIG_AIS_UNIT_INVALID_DIMENSIONS = "Configuration data not sent - Invalid Dimensions";
         private const string c_Password = "Password";
         private const string c_MsgBox_Password_EnterValidPassword = "Please enter a valid password to configure the AIS unit.";

@@ -457,6 +457,7 @@ namespace configAIS
         private void sendDataToUnit()
         {
             string str = "";
+            bool data_sent = false;
             sendDataOnPasswordValidation = false;
 
             if (m_PasswordStatus == ePasswordStatus.E_PASSWORD_VALID)
@@ -495,16 +496,21 @@ namespace configAIS
                                                                     blue_sign_switch_status);
                         send_sentence_to_serial_port(str);
                     }
+                    data_sent = true;
                 }
-                catch
+                catch (Exception ex)
                 {
+                    MessageBox.Show(c_MsgBox_ConfigAIS_Unit_DataNotSent + ex.Message, c_ConfigureAIS_Unit);
                 }
                 finally
                 {
                     Thread.Sleep(c_DelayBeforeQueryingUnitsData);//wait for AIS unit to digest the above 3 data sentences
                     QueryAIS_Inland_DataFromUnit(); //read back from the AIS unit the parameters just configured.
                     toolStripProgressBar.Value = toolStripProgressBar.Maximum;
-                    MessageBox.Show(c_MsgBox_ConfigAIS_Unit_InlandDataSentAndReadback, c_ConfigureAIS_Unit);
+                    if (data_sent)
+                    {
+                        MessageBox.Show(c_MsgBox_ConfigAIS_Unit_InlandDataSentAndReadback, c_ConfigureAIS_Unit);
+                    }
                     this.EndProgressBar();
                 }
             }
