@@ -381,6 +381,7 @@ namespace configAIS
         private void send_AIS_SOLAS_Data(eSendQuery send_query_action)
         {
             string str = "";
+            bool data_sent = false;
 
             if (m_PasswordStatus == ePasswordStatus.E_PASSWORD_VALID)
             {
@@ -404,9 +405,11 @@ namespace configAIS
 
                     str = composeVSD();
                     send_sentence_to_serial_port(str);//Send: S-VSD sentence to com port
+                    data_sent = true;
                 }
-                catch
+                catch (Exception ex)
                 {
+                    MessageBox.Show(c_MsgBox_ConfigAIS_Unit_DataNotSent + ex.Message, c_ConfigureAIS_Unit);
                 }
                 finally
                 {
@@ -415,12 +418,18 @@ namespace configAIS
                         Thread.Sleep(c_DelayBeforeQueryingUnitsData);//wait for AIS unit to digest the above 3 data sentences
                         QueryAIS_SOLAS_DataFromUnit(); //read back from the AIS unit the parameters just configured.
                         toolStripProgressBar.Value = toolStripProgressBar.Maximum;
-                        MessageBox.Show(c_MsgBox_ConfigAIS_Unit_DataSentAndReadback, c_ConfigureAIS_Unit);
+                        if (data_sent)
+                        {
+                            MessageBox.Show(c_MsgBox_ConfigAIS_Unit_DataSentAndReadback, c_ConfigureAIS_Unit);
+                        }
                     }
                     else
                     {
                         toolStripProgressBar.Value = toolStripProgressBar.Maximum;
-                        MessageBox.Show(c_MsgBox_ConfigAIS_Unit_DataSent, c_ConfigureAIS_Unit);
+                        if (data_sent)
+                        {
+                            MessageBox.Show(c_MsgBox_ConfigAIS_Unit_DataSent, c_ConfigureAIS_Unit);
+                        }
                     }
                     this.EndProgressBar();
                 }
