@@ -514,11 +514,14 @@ namespace configAIS
                 finally
                 {
                     Thread.Sleep(c_DelayBeforeQueryingUnitsData);//wait for AIS unit to digest the above 3 data sentences
-                    QueryAIS_Inland_DataFromUnit(); //read back from the AIS unit the parameters just configured.
+                    QueryAIS_SOLAS_DataFromUnit(); //read back from the AIS unit the parameters just configured.
+                    QueryAIS_Inland_DataFromUnit();
                     toolStripProgressBar.Value = toolStripProgressBar.Maximum;
                     if (data_sent)
                     {
-                        MessageBox.Show(c_MsgBox_ConfigAIS_Unit_InlandDataSentAndReadback, c_ConfigureAIS_Unit);
+                        MessageBox.Show((configAIS.Model.cMainModel.getSystemMode() == configAIS.Model.cMainModel.eMode.E_INLAND) ?
+                                        c_MsgBox_ConfigAIS_Unit_InlandDataSentAndReadback : c_MsgBox_ConfigAIS_Unit_DataSentAndReadback,
+                                        c_ConfigureAIS_Unit);
                     }
                     this.EndProgressBar();
                 }

@@ -72,8 +72,11 @@ namespace configAIS.Tests
                 driver.Get<NumericUpDown>("numUpDn_NumberOnBoard").Value = 21;
                 driver.Get<ComboBox>("cmb_NavStatus").SelectedIndex = 5;
 
+                TextBox serialData = driver.Get<TextBox>("txt_SerialData");
+                int before_send = serialData.TextLength;
                 driver.Click("btn_SendData_Click");
-                Assert.Contains(driver.Messages, m => m.Contains("sent to AIS unit and read back"));
+                Assert.Contains("Configure AIS Unit: Data sent to AIS unit and read back", driver.Messages);
+                Assert.True(driver.PumpUntil(() => serialData.Text.Substring(before_send).Contains("$AIVSD,")));
             }
 
             using (FormDriver driver = new FormDriver(false))
