@@ -10,6 +10,7 @@ using System.Reflection;
 using System.IO.Ports;
 using System.IO.Compression;
 using System.Globalization;
+using System.Text.RegularExpressions;
 
 namespace configAIS
 {
@@ -208,14 +209,14 @@ namespace configAIS
         private void logSerialDataToFile(string serial_data)
         {
             DateTime dt = DateTime.Now;
-            string[] inputStrings = serial_data.Split('\n');
+            string[] inputStrings = Regex.Split(serial_data, "(?<=\n)"); // each line keeps its '\n'
             string DateAndTime = dt.ToString();
 
             foreach (string strTemp in inputStrings)
             {
                 m_LogFileStream.Write(strTemp); //remembering that chk_TimeStamp == true means log time stamp
 
-                if (chk_TimeStamp.Checked && strTemp.EndsWith("\r"))
+                if (chk_TimeStamp.Checked && strTemp.EndsWith("\r\n"))
                 {
                     m_LogFileStream.Write(DateAndTime + "  ");
                 }

@@ -36,8 +36,8 @@ namespace configAIS.Tests
 
             string logged = File.ReadAllText(log);
             File.Delete(log);
-            Assert.StartsWith(c_AlarmMaskReply, logged);
-            DateTime.Parse(logged.Substring(c_AlarmMaskReply.Length).TrimEnd(' '), CultureInfo.CurrentCulture);
+            Assert.StartsWith(c_AlarmMaskReply + "\n", logged);
+            DateTime.Parse(logged.Substring(c_AlarmMaskReply.Length + 1).TrimEnd(' '), CultureInfo.CurrentCulture);
             Assert.DoesNotContain("SSR", logged);
         }
 
